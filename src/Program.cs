@@ -17,7 +17,7 @@ namespace updepgmce
             try
             {
                 EhepgdatHelper epghelp = new EhepgdatHelper();
-                bool retval = epghelp.DownloadEpg();
+                epghelp.DownloadEpg();
 
                 // Success means only that no exception was thrown; the value returned by
                 // DownloadEpg does not change the exit code.
